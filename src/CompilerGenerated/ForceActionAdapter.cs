@@ -1,0 +1,15 @@
+namespace CompilerGenerated
+{
+	[System.Serializable]
+	internal sealed class ForceActionAdapter
+	{
+		protected ForceReceiver receiver;
+		public ForceActionAdapter(ForceReceiver from) => receiver = from;
+		public void Invoke(UnityEngine.Vector3 force) => receiver.Invoke(force);
+		/// <summary>
+		/// Each call wraps a new adapter, so adapting one receiver twice yields distinct delegates;
+		/// unsubscribing needs the same instance that was added.
+		/// </summary>
+		public static System.Action<UnityEngine.Vector3> Adapt(ForceReceiver from) => new System.Action<UnityEngine.Vector3>(new ForceActionAdapter(from).Invoke);
+	}
+}
