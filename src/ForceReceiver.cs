@@ -1,0 +1,1 @@
+public delegate void ForceReceiver(UnityEngine.Vector3 force);
