@@ -3,7 +3,7 @@ namespace CompilerGenerated
 	[System.Serializable]
 	internal sealed class ForceActionAdapter
 	{
-		protected ForceReceiver receiver;
+		private ForceReceiver receiver;
 		public ForceActionAdapter(ForceReceiver from) => receiver = from;
 		public void Invoke(UnityEngine.Vector3 force) => receiver.Invoke(force);
 		/// <summary>
