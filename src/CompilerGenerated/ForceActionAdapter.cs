@@ -10,6 +10,6 @@ namespace CompilerGenerated
 		/// Each call wraps a new adapter, so adapting one receiver twice yields distinct delegates;
 		/// unsubscribing needs the same instance that was added.
 		/// </summary>
-		public static System.Action<UnityEngine.Vector3> Adapt(ForceReceiver from) => new System.Action<UnityEngine.Vector3>(new ForceActionAdapter(from).Invoke);
+		public static System.Action<UnityEngine.Vector3> Adapt(ForceReceiver from) => new ForceActionAdapter(from).Invoke;
 	}
 }
